@@ -53,9 +53,27 @@ namespace Infragistics.Win.UltraWinToolbars
         AllowInMenus
     }
 
+    public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+
     public class SharedProps
     {
-        public string Caption { get; set; }
+        private string caption;
+
+        internal event EventHandler CaptionChanged;
+
+        public string Caption
+        {
+            get
+            {
+                return this.caption;
+            }
+
+            set
+            {
+                this.caption = value;
+                this.CaptionChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
 
         public string Category { get; set; }
 
@@ -344,6 +362,8 @@ namespace Infragistics.Win.UltraWinToolbars
             this.Tools = new List<ToolBase>();
         }
 
+        public event ToolClickEventHandler ToolClick;
+
         public Ribbon Ribbon { get; private set; }
 
         public MiniToolbar MiniToolbar { get; private set; }
@@ -428,7 +448,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
-        // A tool shows the caption of the tool of the same key in Tools, and a popup menu that tool's tools.
+        // A tool shows the caption of the tool of the same key in Tools, as it changes, and a popup menu that tool's tools.
         private ToolStripItem[] CreateItems(IEnumerable<ToolBase> tools)
         {
             return tools.Select(tool =>
@@ -452,6 +472,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
                 item.Text = root.SharedProps.Caption;
                 item.Tag = tool;
+                root.SharedProps.CaptionChanged += (sender, e) => item.Text = root.SharedProps.Caption;
+                item.Click += (sender, e) => this.ToolClick?.Invoke(this, new ToolClickEventArgs(tool));
                 return item;
             }).ToArray();
         }

@@ -1,5 +1,6 @@
 namespace WindowsFormsApplication187.Tests
 {
+    using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
     using Infragistics.Win.UltraWinToolbars;
@@ -28,6 +29,30 @@ namespace WindowsFormsApplication187.Tests
                 Assert.Equal(new[] { "windowsModels", "windowsOrganisation", "windowsDocuments", "windowsDrawing" }, buttons.Select(b => ((ToolBase)b.Tag).Key));
                 Assert.Equal(new[] { true, false, false, false }, buttons.Select(b => b.Checked));
             }
+        }
+
+        [Fact]
+        public void OnLoadCaptionsEveryToolItemButNotTabsOrGroups()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                var top = form.Controls.OfType<UltraToolbarsDockArea>().Single(a => a.DockedPosition == DockedPosition.Top);
+                var tabs = top.Controls.OfType<TabControl>().Single();
+                var strips = top.Controls.OfType<ToolStrip>().Concat(tabs.TabPages.Cast<TabPage>().SelectMany(p => p.Controls.OfType<ToolStrip>()));
+                var items = strips.SelectMany(s => Flatten(s.Items)).ToArray();
+
+                var toolItems = items.Where(i => i.Tag is ToolBase).ToArray();
+                Assert.Equal(4 + 1 + 1 + 10 + 4 + 6 + 4, toolItems.Length);
+                Assert.All(toolItems, i => Assert.Equal("Test-TestTest", i.Text));
+                Assert.Equal(new[] { "*Start", "*Configuration", "Windows" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Contains(items, i => i.Text == "*Models" && !(i.Tag is ToolBase));
+            }
+        }
+
+        private static IEnumerable<ToolStripItem> Flatten(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? Flatten(((ToolStripDropDownItem)i).DropDownItems) : Enumerable.Empty<ToolStripItem>()));
         }
     }
 }
