@@ -330,7 +330,7 @@ namespace WindowsFormsApplication187
             this.ultraToolbarsManagerFormMain.ShowMenuShadows = Infragistics.Win.DefaultableBoolean.False;
             this.ultraToolbarsManagerFormMain.ShowToolTips = false;
             this.ultraToolbarsManagerFormMain.Style = Infragistics.Win.UltraWinToolbars.ToolbarStyle.Office2010;
-            this.ultraToolbarsManagerFormMain.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
+            this.ultraToolbarsManagerFormMain.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManagerFormMain_ToolClick);
             ultraToolbar1.DockedColumn = 0;
             ultraToolbar1.DockedRow = 0;
             stateButtonTool42.Checked = true;

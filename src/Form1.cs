@@ -10,7 +10,7 @@ namespace WindowsFormsApplication187
             InitializeComponent();
         }
 
-        private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
+        private void ultraToolbarsManagerFormMain_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
 
         }
